@@ -4,16 +4,16 @@ using GoogleMobileAds.Api;
 public class CargarAd : MonoBehaviour {
    
 	private BannerView bannerView;
-	int n;
-	int n1;
+	int mostrado;
+	int oculto;
  
 	// Use this for initialization
 	void Start () {
 		
 	
 		
-		n = 0;
-		n1 = 0;
+		mostrado = 0;
+		oculto = 0;
 
 		// Cleared first, else a leftover restart flag would destroy this new banner on the next
 		// Update.
@@ -28,19 +28,19 @@ public class CargarAd : MonoBehaviour {
     // Update is called once per frame
     void Update () {
 		if (Valores.perdiste== true || Valores.ganaste == true) {
-			// n lets Show run once per scene load, not every frame.
-			if (n == 0) {
+			// Show runs once per scene load, not every frame.
+			if (mostrado == 0) {
 				bannerView.Show();
-				n = 1;
+				mostrado = 1;
 			}
 	
 		}
 
 		if (Valores.perdiste== false || Valores.ganaste == false) {
-		if (n1 == 0) 
+		if (oculto == 0) 
 		{
 			bannerView.Hide();
-			n1 = 1;
+			oculto = 1;
 		}
 
 		}
